@@ -33,8 +33,11 @@ public class LanguageLoaderTests {
 	public void FirstLaunchPublishesEnglishLabelsAndDialogs() {
 		StartThenUpdate();
 
+		Assert.Equal("Play", PlayerPrefs.GetString("LANG0"));
 		Assert.Equal("Options", PlayerPrefs.GetString("LANG3"));
 		Assert.Equal("Congratulations", PlayerPrefs.GetString("LANG55"));
+		Assert.Equal("Times Up", PlayerPrefs.GetString("LANG56"));
+		Assert.Equal("Previous Episode", PlayerPrefs.GetString("LANG57"));
 		Assert.StartsWith("This office belongs to famous mystery novel writer", PlayerPrefs.GetString("1DialogGet0"));
 		Assert.Equal(2, PlayerPrefs.GetInt("1CharGet2"));
 		Assert.StartsWith("Try out the other episodes", PlayerPrefs.GetString("18DialogGet9"));
@@ -50,6 +53,7 @@ public class LanguageLoaderTests {
 		StartThenUpdate();
 
 		Pick(2);
+		Assert.Equal("Jugar", PlayerPrefs.GetString("LANG0"));
 		Assert.Equal("Opciones", PlayerPrefs.GetString("LANG3"));
 		Assert.Equal(2, PlayerPrefs.GetInt("SelectedLanuuage"));
 		Assert.False(AppCount.LanguageChanged);

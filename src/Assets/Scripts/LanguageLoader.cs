@@ -37,7 +37,7 @@ public class LanguageLoader : MonoBehaviour {
 		Portuguese_Dialogs = new  string[IndexSize] ;
 
 
-		UN_KEY_COMMONLANG = new int [IndexSize];
+		UN_KEY_COMMONLANG = new int [58];
 
 
 		UN_KEY_COMMONLANG[0]=0;
@@ -101,7 +101,7 @@ public class LanguageLoader : MonoBehaviour {
 		UN_KEY_COMMONLANG[54]=54;
 		UN_KEY_COMMONLANG[55]=55;
 		UN_KEY_COMMONLANG[56]=56;
-		UN_KEY_COMMONLANG[56]=57;		
+		UN_KEY_COMMONLANG[57]=57;		
 		
 		USA[0] = "Play";				
 		USA[1] = "Quit";				
@@ -162,7 +162,7 @@ public class LanguageLoader : MonoBehaviour {
 		USA[54]	= "Play";
 		USA[55]	= "Congratulations";
 		USA[56]	= "Times Up";		
-		USA[56]	= "Previous Episode";
+		USA[57]	= "Previous Episode";
 		//  ====================================Spanish================//
 
 
@@ -228,7 +228,7 @@ public class LanguageLoader : MonoBehaviour {
 		Spanish[54]	= "Jugar";
 		Spanish[55]	= "Enhorabuena";
 		Spanish[56]	= "Se acabÃ³ el tiempo";
-		Spanish[56]	= "Anterior Episodio";
+		Spanish[57]	= "Anterior Episodio";
 		
 		//  ====================================Portuguese================//
 
@@ -294,7 +294,7 @@ public class LanguageLoader : MonoBehaviour {
 		Portuguese[54]	= "Jogar";
 		Portuguese[55]	= "ParabÃ©ns";
 		Portuguese[56]	= "Tiempo Esgotado";
-		Portuguese[56]	= "Anterior EpisÃ³dio";
+		Portuguese[57]	= "Anterior EpisÃ³dio";
 
 
 		
