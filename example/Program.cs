@@ -22,7 +22,7 @@ class Program {
 			Call(loader, "Update");
 		}
 
-		for(int i=0;i<58;i++)
+		for(int i=0;i<LanguageLoader.UN_KEY_COMMONLANG.Length;i++)
 			Console.WriteLine("LANG" + i + " " + PlayerPrefs.GetString("LANG" + i));
 		for(int n=0;n<PlayerPrefs.GetInt("GetTotalDialog1");n++)
 			Console.WriteLine("1DialogGet" + n + " [" + PlayerPrefs.GetInt("1CharGet" + n) + "] " + PlayerPrefs.GetString("1DialogGet" + n));
