@@ -70,6 +70,16 @@ public class LanguageLoaderTests {
 		StartThenUpdate();
 		Assert.Equal("Sim", PlayerPrefs.GetString("LANG31"));
 		Assert.Equal(3, PlayerPrefs.GetInt("SelectedLanuuage"));
+		Assert.StartsWith("This office belongs", PlayerPrefs.GetString("1DialogGet0"));
+		Assert.Equal(3, PlayerPrefs.GetInt("18CharGet5"));
+
+		PlayerPrefs.DeleteAll();
+		PlayerPrefs.SetInt("GLC", 1);
+		PlayerPrefs.SetInt("SelectedLanuuage", 2);
+		StartThenUpdate();
+		Assert.Equal("Jugar", PlayerPrefs.GetString("LANG0"));
+		Assert.StartsWith("Try out the other episodes", PlayerPrefs.GetString("18DialogGet9"));
+		Assert.Equal(2, PlayerPrefs.GetInt("1CharGet2"));
 
 		PlayerPrefs.DeleteAll();
 		PlayerPrefs.SetInt("GLC", 1);

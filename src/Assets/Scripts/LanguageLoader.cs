@@ -725,8 +725,8 @@ public class LanguageLoader : MonoBehaviour {
 					}
 					for(int i=0;i<UN_KEY.Length;i++)
 					{
-						PlayerPrefs.SetString(("Dialogterm"+UN_KEY[i]),CH_TEM[i].ToString());
-						PlayerPrefs.SetString(("Dialog"+UN_KEY[i]),Spanish_Dialogs[i]);
+						PlayerPrefs.SetString((SceenKey[i]+"DialogGet"+UN_KEY[i]),USA_Dialogs[i]);
+						PlayerPrefs.SetInt((SceenKey[i]+"CharGet"+UN_KEY[i]),Character[i]);
 					}
 					
 				break;
@@ -741,8 +741,8 @@ public class LanguageLoader : MonoBehaviour {
 					}
 					for(int i=0;i<UN_KEY.Length;i++)
 					{
-						PlayerPrefs.SetString(("Dialogterm"+UN_KEY[i]),CH_TEM[i].ToString());
-						PlayerPrefs.SetString(("Dialog"+UN_KEY[i]),Portuguese_Dialogs[i]);
+						PlayerPrefs.SetString((SceenKey[i]+"DialogGet"+UN_KEY[i]),USA_Dialogs[i]);
+						PlayerPrefs.SetInt((SceenKey[i]+"CharGet"+UN_KEY[i]),Character[i]);
 					}
 			
 				break;
