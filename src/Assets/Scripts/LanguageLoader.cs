@@ -672,7 +672,7 @@ public class LanguageLoader : MonoBehaviour {
 		PlayerPrefs.SetInt("GetTotalDialog18",10);
 
 
-		if(PlayerPrefs.GetInt(("GLC")) == 0)
+		if(PlayerPrefs.GetInt("GLC") == 0)
 		{
 			AppCount.LanguageSelected = 1;
 			PlayerPrefs.SetInt("SelectedLanuuage",1);
@@ -701,13 +701,13 @@ public class LanguageLoader : MonoBehaviour {
 
 					for(int i=0;i<UN_KEY_COMMONLANG.Length;i++)
 					{
-						PlayerPrefs.SetString(("LANG"+UN_KEY_COMMONLANG[i].ToString()),USA[i]);
+						PlayerPrefs.SetString("LANG"+UN_KEY_COMMONLANG[i],USA[i]);
 						UpdateLanguageComplete[i]=true;
 					}
 					for(int i=0;i<UN_KEY.Length;i++)
 					{
-						PlayerPrefs.SetString((SceenKey[i]+"DialogGet"+UN_KEY[i]),USA_Dialogs[i]);
-						PlayerPrefs.SetInt((SceenKey[i]+"CharGet"+UN_KEY[i]),Character[i]);
+						PlayerPrefs.SetString(SceenKey[i]+"DialogGet"+UN_KEY[i],USA_Dialogs[i]);
+						PlayerPrefs.SetInt(SceenKey[i]+"CharGet"+UN_KEY[i],Character[i]);
 						 print("Key = "+ SceenKey[i] + "DialogGet" + UN_KEY[i]);
 						
 						print("Char = "+ SceenKey[i] + "CharGet" + UN_KEY[i]+" <> "+"Rate = "+ Character[i] );
@@ -720,13 +720,13 @@ public class LanguageLoader : MonoBehaviour {
 
 					for(int i=0;i<UN_KEY_COMMONLANG.Length;i++)
 					{
-						PlayerPrefs.SetString(("LANG"+UN_KEY_COMMONLANG[i].ToString()),Spanish[i]);
+						PlayerPrefs.SetString("LANG"+UN_KEY_COMMONLANG[i],Spanish[i]);
 						UpdateLanguageComplete[i]=true;
 					}
 					for(int i=0;i<UN_KEY.Length;i++)
 					{
-						PlayerPrefs.SetString((SceenKey[i]+"DialogGet"+UN_KEY[i]),USA_Dialogs[i]);
-						PlayerPrefs.SetInt((SceenKey[i]+"CharGet"+UN_KEY[i]),Character[i]);
+						PlayerPrefs.SetString(SceenKey[i]+"DialogGet"+UN_KEY[i],USA_Dialogs[i]);
+						PlayerPrefs.SetInt(SceenKey[i]+"CharGet"+UN_KEY[i],Character[i]);
 					}
 					
 				break;
@@ -736,13 +736,13 @@ public class LanguageLoader : MonoBehaviour {
 
 					for(int i=0;i<UN_KEY_COMMONLANG.Length;i++)
 					{
-						PlayerPrefs.SetString(("LANG"+UN_KEY_COMMONLANG[i].ToString()),Portuguese[i]);
+						PlayerPrefs.SetString("LANG"+UN_KEY_COMMONLANG[i],Portuguese[i]);
 						UpdateLanguageComplete[i]=true;
 					}
 					for(int i=0;i<UN_KEY.Length;i++)
 					{
-						PlayerPrefs.SetString((SceenKey[i]+"DialogGet"+UN_KEY[i]),USA_Dialogs[i]);
-						PlayerPrefs.SetInt((SceenKey[i]+"CharGet"+UN_KEY[i]),Character[i]);
+						PlayerPrefs.SetString(SceenKey[i]+"DialogGet"+UN_KEY[i],USA_Dialogs[i]);
+						PlayerPrefs.SetInt(SceenKey[i]+"CharGet"+UN_KEY[i],Character[i]);
 					}
 			
 				break;
